@@ -786,7 +786,7 @@ public class RingBuilder : MonoBehaviour
                 Gooleemans[7, 0].isRed && Gooleemans[2, 1].isYellow && Gooleemans[6, 1].isRed && Gooleemans[3, 2].isYellow
                  && Gooleemans[5, 2].isGreen && Gooleemans[1, 3].isBlue && Gooleemans[7, 3].isRed && Gooleemans[3, 4].isGreen &&
                  Gooleemans[5, 4].isYellow && Gooleemans[2, 5].isBlue && Gooleemans[6, 5].isYellow && Gooleemans[1, 6].isBlue &&
-                 Gooleemans[4, 6].isBlue && Gooleemans[7, 6].isGreen)
+                 Gooleemans[4, 6].isBlue && Gooleemans[7, 6].isGreen && Gooleemans[4, 3].isBlack)
             {
                 gameComplete = true;
                 PlayerPrefs.SetInt("LevelPassed", 215);
