@@ -26,12 +26,11 @@ namespace UnityEngine
 
         internal static List<GameObject> Live()
         {
-            return objects.FindAll(go => !go.destroyed);
+            return new List<GameObject>(objects);
         }
 
         internal static void Register(GameObject go)
         {
-            go.live = true;
             objects.Add(go);
             WakeAll();
         }
@@ -110,7 +109,7 @@ namespace UnityEngine
 
         static bool Runs(MonoBehaviour mb)
         {
-            return mb.awoken && mb.enabled && !mb.gameObject.destroyed && mb.gameObject.activeInHierarchy;
+            return mb.awoken && mb.enabled && mb.gameObject.activeInHierarchy;
         }
 
         /// <summary>

@@ -18,11 +18,11 @@ namespace UnityEngine
         }
 
         /// <summary>
-        /// As in Unity, a destroyed object, like a missing one, tests as false.
+        /// As in Unity, a destroyed object (or a component of one), like a missing one, tests as false.
         /// </summary>
         public static implicit operator bool(Object o)
         {
-            return !ReferenceEquals(o, null) && !o.destroyed;
+            return !ReferenceEquals(o, null) && !o.destroyed && !(o is Component c && c.gameObject.destroyed);
         }
 
         /// <summary>
@@ -33,7 +33,7 @@ namespace UnityEngine
             GameObject source = (GameObject)original;
             GameObject copy = new GameObject(source.name + "(Clone)", false);
             copy.transform.position = position;
-            copy.SetActiveQuiet(source.activeSelf);
+            copy.SetActive(source.activeSelf);
             foreach (Component c in source.components)
             {
                 if (c is Transform)
@@ -113,11 +113,6 @@ namespace UnityEngine
             get { return gameObject.name; }
             set { gameObject.name = value; }
         }
-
-        public T GetComponent<T>() where T : class
-        {
-            return gameObject.GetComponent<T>();
-        }
     }
 
     public class Behaviour : Component
@@ -151,7 +146,6 @@ namespace UnityEngine
     {
         internal readonly List<Component> components = new List<Component>();
         internal bool keepOnLoad;
-        internal bool live;
         bool active = true;
         public int layer;
 
@@ -201,11 +195,6 @@ namespace UnityEngine
             {
                 Engine.WakeAll();
             }
-        }
-
-        internal void SetActiveQuiet(bool value)
-        {
-            active = value;
         }
 
         internal void Attach(Component c)

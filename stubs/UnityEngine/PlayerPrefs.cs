@@ -52,19 +52,19 @@ namespace UnityEngine
 
         public static void SetInt(string key, int value)
         {
-            DeleteKey(key);
+            Remove(key);
             Data.ints[key] = value;
         }
 
         public static void SetFloat(string key, float value)
         {
-            DeleteKey(key);
+            Remove(key);
             Data.floats[key] = value;
         }
 
         public static void SetString(string key, string value)
         {
-            DeleteKey(key);
+            Remove(key);
             Data.strings[key] = value;
         }
 
@@ -73,7 +73,7 @@ namespace UnityEngine
             return Data.ints.ContainsKey(key) || Data.floats.ContainsKey(key) || Data.strings.ContainsKey(key);
         }
 
-        public static void DeleteKey(string key)
+        static void Remove(string key)
         {
             Data.ints.Remove(key);
             Data.floats.Remove(key);
