@@ -215,7 +215,10 @@ public static class GameHost
         return names;
     }
 
-    static char Colour(Gooleeman g)
+    /// <summary>
+    /// The piece's letter on the board: R, Y, B, G or K for black.
+    /// </summary>
+    public static char Colour(Gooleeman g)
     {
         return g.isRed ? 'R' : g.isYellow ? 'Y' : g.isBlue ? 'B' : g.isGreen ? 'G' : 'K';
     }

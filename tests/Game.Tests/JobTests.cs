@@ -65,7 +65,7 @@ public class JobTests
         Assert.Contains("  3   Y     *     R  ", Play.Do("down 3 2"));
         Play.Do("up 4 3");
 
-        Assert.Equal('B', Play.Colour(Play.Board[4, 3]));
+        Assert.Equal('B', GameHost.Colour(Play.Board[4, 3]));
         Assert.Null(Play.Board[3, 2]);
         Assert.Equal("1", Play.Text("stepText"));
         Assert.Equal(1, Object.FindObjectOfType<Timer>().ctsteps);

@@ -109,11 +109,6 @@ static class Play
         get { return UnityEngine.Object.FindObjectOfType<RingBuilder>().Gooleemans; }
     }
 
-    public static char Colour(Gooleeman g)
-    {
-        return g == null ? '.' : g.isRed ? 'R' : g.isYellow ? 'Y' : g.isBlue ? 'B' : g.isGreen ? 'G' : 'K';
-    }
-
     public static bool Playing(string sound)
     {
         return Array.Find(UnityEngine.Object.FindObjectOfType<AudioManager>().sounds, s => s.name == sound).source.isPlaying;
@@ -154,7 +149,7 @@ static class Play
             {
                 continue;
             }
-            Gooleeman g = pieces.Find(p => Colour(p) == colour);
+            Gooleeman g = pieces.Find(p => GameHost.Colour(p) == colour);
             pieces.Remove(g);
             board[x, y] = g;
             g.SetPosition(x, y);
