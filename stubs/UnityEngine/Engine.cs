@@ -45,19 +45,13 @@ namespace UnityEngine
             {
                 return;
             }
-            foreach (GameObject go in Live())
+            foreach (MonoBehaviour mb in Object.FindObjectsOfType<MonoBehaviour>())
             {
-                if (!go.activeInHierarchy)
+                // An Awake before this one may have turned the object off.
+                if (!mb.awoken && mb.gameObject.activeInHierarchy)
                 {
-                    continue;
-                }
-                foreach (Component c in go.components.ToArray())
-                {
-                    if (c is MonoBehaviour mb && !mb.awoken && go.activeInHierarchy)
-                    {
-                        mb.awoken = true;
-                        Send(mb, "Awake");
-                    }
+                    mb.awoken = true;
+                    Send(mb, "Awake");
                 }
             }
         }
@@ -71,7 +65,7 @@ namespace UnityEngine
             time += FrameTime;
             Time.time = (float)time;
             Time.deltaTime = FrameTime;
-            List<MonoBehaviour> behaviours = Running();
+            List<MonoBehaviour> behaviours = Object.FindObjectsOfType<MonoBehaviour>();
             foreach (MonoBehaviour mb in behaviours)
             {
                 if (!mb.started && Runs(mb))
@@ -89,22 +83,6 @@ namespace UnityEngine
             }
             Input.EndFrame();
             SceneManagement.SceneManager.EndFrame();
-        }
-
-        static List<MonoBehaviour> Running()
-        {
-            List<MonoBehaviour> list = new List<MonoBehaviour>();
-            foreach (GameObject go in Live())
-            {
-                foreach (Component c in go.components)
-                {
-                    if (c is MonoBehaviour mb)
-                    {
-                        list.Add(mb);
-                    }
-                }
-            }
-            return list;
         }
 
         static bool Runs(MonoBehaviour mb)
