@@ -103,7 +103,7 @@ public class RingBuilder : MonoBehaviour
     /// </summary>
     private void SelectGooleeman(int x, int y)
     {
-        if (x < 0 || x >= Gooleemans.Length || y < 0 || y >= Gooleemans.Length)
+        if (x < 0 || x >= Gooleemans.GetLength(0) || y < 0 || y >= Gooleemans.GetLength(1))
         {
             return;
         }
@@ -140,7 +140,7 @@ public class RingBuilder : MonoBehaviour
         selectedGooleeman = Gooleemans[x1,y1];
 
         
-        if (x2 < 0 || x2 >= Gooleemans.Length || y2 < 0 || y2 >= Gooleemans.Length)
+        if (x2 < 0 || x2 >= Gooleemans.GetLength(0) || y2 < 0 || y2 >= Gooleemans.GetLength(1))
         {
             // A release outside the board returns the piece to its start cell. startDrag is reset
             // so the next release does not reuse the old start.

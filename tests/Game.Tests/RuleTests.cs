@@ -82,6 +82,17 @@ public class RuleTests
             Assert.DoesNotContain("*", screen);
             Assert.Equal("0", Play.Text("stepText"));
         }
+
+        // Right on the plane's far edge the cell is 9, past the board: a release there puts the
+        // piece back, and a press there picks nothing up.
+        Play.Do("down 3 2");
+        Input.MoveMouse(9, 3.5f);
+        Input.SetMouseButton(0, false);
+        string edge = Play.Do("wait 0.1");
+        Assert.Same(piece, Play.Board[3, 2]);
+        Assert.Equal(3.5f, piece.transform.position.x);
+        Input.SetMouseButton(0, true);
+        Assert.DoesNotContain("Exception", edge + Play.Do("wait 0.1"));
     }
 
     [Fact]
