@@ -17,7 +17,6 @@ public class SaveManager : MonoBehaviour
  
     void Awake()
     {
-        DontDestroyOnLoad(gameObject);
         Instance = this; 
         // Load runs first so checkScene reads a filled state. On a first run Load also calls Save,
         // which writes to text, so text must be assigned.
@@ -99,6 +98,8 @@ public class SaveManager : MonoBehaviour
         {
 
             state = new SaveState();
+            // highScore is read from the new state first, so Save stores no time for this scene.
+            checkScene();
             Save();
             Debug.Log("No save file found, creating a new one");
         }

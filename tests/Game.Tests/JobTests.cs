@@ -156,12 +156,16 @@ public class JobTests
     {
         Play.Fresh();
         Assert.Equal(0f, PlayerPrefs.GetString("save").Deserialize<SaveState>().timeL1_1);
+        // With no save at all, the level creates one that holds no time for it.
+        PlayerPrefs.DeleteAll();
         Play.Do("press PlayEasy");
         Assert.Equal("TOP SCORE : NONE", Play.Text("text"));
+        Assert.Equal(0f, PlayerPrefs.GetString("save").Deserialize<SaveState>().timeL1_1);
 
         PlayerPrefs.SetString("save", new SaveState { timeL1_1 = 42 }.Serialize());
         Play.Do("press PlayCurrentScene");
         Assert.Equal("TOP SCORE : \nTime : 42", Play.Text("text"));
+        Assert.Same(SaveManager.Instance, Assert.Single(Object.FindObjectsOfType<SaveManager>()));
     }
 
     [Fact]
