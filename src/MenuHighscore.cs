@@ -225,9 +225,8 @@ public class MenuHighscore : MonoBehaviour
 	//Start Function -----------------------------------------------------------
 	void Awake()
 	{
-		// Keeps this object alive across scene loads, so the reads and leaderboard submissions
-		// below run only when it is first created.
-		DontDestroyOnLoad(this.gameObject);
+		// This object lives with its scene, so each time the scene loads, the reads and
+		// leaderboard submissions below run again with the current records.
 		// Load runs first so that state exists before anything else on this object uses it.
 		Load();
 		//start time & step for Easy Level 1 ~ 20********
@@ -1942,8 +1941,8 @@ public class MenuHighscore : MonoBehaviour
 		//Game avarage ------------------------------------
 		avgGTime = GTotalTimeComplete / GTotalLVLComplete;
 		avgGSteps = GTotalStepsComplete / GTotalLVLComplete;
-		// The condition here looks only at the Easy completed count, not the overall count.
-		if (EasyLVLC == 0)
+		// The averages are shown only when at least one level of any tier is completed.
+		if (GTotalLVLComplete == 0)
 		{
 			txtGAVGTime.text = "0";
 			txtGAVGStep.text = "0";

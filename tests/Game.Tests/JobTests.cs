@@ -132,6 +132,7 @@ public class JobTests
         Assert.All(expected, line => Assert.Contains(line, screen));
         Assert.Equal(new long[] { 125000 }, Social.Scores["LEADERBOARD_ID_EASY_1"]);
         Assert.Equal(new long[] { 3600000 }, Social.Scores["LEADERBOARD_ID_EASY_2"]);
+        Assert.Single(Object.FindObjectsOfType<MenuHighscore>());
     }
 
     [Fact]
