@@ -19,6 +19,7 @@ public class RingBuilder : MonoBehaviour
     private int selectionX = -1;
     private int selectionY = -1;
     private bool gameComplete;
+    private bool levelCleared;
 
     private Vector3 boardOffset = new Vector3(1.0f, 0, 1.0f);
     private Vector3 pieceOffset = new Vector3(0.5f, 0, 0.5f);
@@ -53,11 +54,15 @@ public class RingBuilder : MonoBehaviour
     {
         // Order matters each frame. The cell under the cursor is refreshed first, so the press,
         // drag and release below all use this frame's cell. checkGoolee then runs before the
-        // completion block, so a winning move is acted on in the same frame.
+        // completion block, so a winning move is acted on in the same frame. Once the level is
+        // cleared, the board is no longer checked.
         UpdateSelection();
         DrawGooleeBoard();
 
-        checkGoolee();
+        if (!levelCleared)
+        {
+            checkGoolee();
+        }
         
 
         // These are whole cell numbers, or -1 when the cursor is off the board.
@@ -83,11 +88,11 @@ public class RingBuilder : MonoBehaviour
         }
 
         
-        // The flag is reset before the completion calls. checkGoolee sets it afresh each frame
-        // from the current board.
+        // The flag is reset before the completion calls, which run once for the level.
         if (gameComplete)
         {
             gameComplete = false;
+            levelCleared = true;
             FindObjectOfType<GameManager>().CompleteLevel();
             FindObjectOfType<Timer>().PauseGame(true);
             Debug.Log("Complete!");
@@ -223,11 +228,11 @@ public class RingBuilder : MonoBehaviour
 
 
     /// <summary>
-    /// Each frame, the board is compared with the target pattern of the active scene. A match saves
-    /// progress, stops the timer sound, and on milestone levels unlocks a Google Play Games
-    /// achievement. All patterns use the same sixteen cells: (1,0) (4,0) (7,0) (2,1) (6,1) (3,2)
-    /// (5,2) (1,3) (7,3) (3,4) (5,4) (2,5) (6,5) (1,6) (4,6) (7,6). Medium levels also need a black
-    /// piece at (4,3). Hard levels also need black pieces at (0,6) and (8,0).
+    /// Each frame until the level is cleared, the board is compared with the target pattern of the
+    /// active scene. A match saves progress, stops the timer sound, and on milestone levels unlocks
+    /// a Google Play Games achievement. All patterns use the same sixteen cells: (1,0) (4,0) (7,0)
+    /// (2,1) (6,1) (3,2) (5,2) (1,3) (7,3) (3,4) (5,4) (2,5) (6,5) (1,6) (4,6) (7,6). Medium levels
+    /// also need a black piece at (4,3). Hard levels also need black pieces at (0,6) and (8,0).
     /// </summary>
     private void checkGoolee()
     {

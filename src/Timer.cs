@@ -56,9 +56,13 @@ public class Timer : MonoBehaviour
 	public Text Topsteps;
 
 	/// <summary>
-	/// False while the level is running. Once true, Update runs the level-end path each frame.
+	/// False while the level is running. Once true, Update runs the level-end path once.
 	/// </summary>
 	bool gamePaused = false;
+	/// <summary>
+	/// Set when the level-end path has run, and cleared when the clock ticks again.
+	/// </summary>
+	bool levelEnded = false;
 
 	/// <summary>
 	/// The clock starts when this component first runs in the scene, not when the scene begins
@@ -74,25 +78,28 @@ public class Timer : MonoBehaviour
 	/// </summary>
 	void Update()
 	{
-		// While gamePaused is true, this branch replaces the clock tick and runs on every frame
-		// that the flag stays set. The order is: StopTimer sets the flag, the level-complete sound
-		// plays, GameFinished checks and saves the time record, then StepFinal checks and saves
-		// the step record. Anything that sets the flag, including PauseGame(true), takes this
-		// path, so setting the flag always means the level has ended.
-		if (gamePaused)
+		// While gamePaused is true, this branch replaces the clock tick. It runs on the first
+		// frame that the flag is set, and later frames do nothing. The order is: StopTimer sets
+		// the flag, the level-complete sound plays, GameFinished checks and saves the time
+		// record, then StepFinal checks and saves the step record. Anything that sets the flag,
+		// including PauseGame(true), takes this path, so setting the flag always means the level
+		// has ended.
+		if (gamePaused && !levelEnded)
 
 		{
+				levelEnded = true;
 				StopTimer ();
                 // FindObjectOfType returns null when no active AudioManager is in the scene. The
-                // call then throws, and GameFinished and StepFinal do not run on that frame, so
-                // each level scene needs an AudioManager.
+                // call then throws, and GameFinished and StepFinal do not run for this level end,
+                // so each level scene needs an AudioManager.
                 FindObjectOfType<AudioManager>().Play("LevelComplete");
             GameFinished ();
 			StepFinal (ctsteps);
 		}
 
-		else
+		else if (!gamePaused)
         {
+			levelEnded = false;
 			// tempTime counts only frames with the flag clear. gameTimer and the saved records
 			// instead count all time since startTime, whatever the flag was.
 			tempTime += Time.deltaTime;
@@ -3697,7 +3704,7 @@ public class Timer : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Setting the flag here makes every later Update take the level-end path. The returned value
+	/// Setting the flag here keeps every later Update off the clock tick. The returned value
 	/// is the last shown time, which can trail Time.time by up to one frame.
 	/// </summary>
 	float StopTimer()
