@@ -3,7 +3,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// One test for each job of shared/JOBS.md, played as the host plays it.
+/// One test for each job that the game offers, played as the host plays it.
 /// </summary>
 public class JobTests
 {
