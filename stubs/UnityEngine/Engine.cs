@@ -91,24 +91,15 @@ namespace UnityEngine
         }
 
         /// <summary>
-        /// Destroys the scene's objects, except those kept by DontDestroyOnLoad, then builds the
-        /// next scene and wakes its objects.
+        /// Destroys the scene's objects, then builds the next scene and wakes its objects.
         /// </summary>
         internal static void SwitchScene(Action build)
         {
             foreach (GameObject go in objects)
             {
-                GameObject root = go;
-                while (root.transform.parent != null)
-                {
-                    root = root.transform.parent.gameObject;
-                }
-                if (!root.keepOnLoad)
-                {
-                    go.destroyed = true;
-                }
+                go.destroyed = true;
             }
-            objects.RemoveAll(go => go.destroyed);
+            objects.Clear();
             building = true;
             try
             {

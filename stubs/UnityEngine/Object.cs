@@ -59,16 +59,6 @@ namespace UnityEngine
             return copy;
         }
 
-        public static void DontDestroyOnLoad(Object target)
-        {
-            GameObject go = target as GameObject ?? ((Component)target).gameObject;
-            while (go.transform.parent != null)
-            {
-                go = go.transform.parent.gameObject;
-            }
-            go.keepOnLoad = true;
-        }
-
         /// <summary>
         /// The first component of type T on a live, active object, or null. Prefabs are not found.
         /// </summary>
@@ -145,7 +135,6 @@ namespace UnityEngine
     public sealed class GameObject : Object
     {
         internal readonly List<Component> components = new List<Component>();
-        internal bool keepOnLoad;
         bool active = true;
         public int layer;
 
